@@ -20,7 +20,7 @@ namespace GarlaRex
         private void button3_Click(object sender, EventArgs e)
         {
             // Only the last argument differs between the command buttons: 5 here, 6 stop, 3
-            // forward jog, 4 reverse jog, 7 reset, 8 fault clear.
+            // forward jog, 4 reverse jog, 7 forward run, 8 reverse run.
             byte aByte = inverterId;
             byte bByte = 0x06;
             ushort cusInt = 0x001E;
@@ -140,7 +140,7 @@ namespace GarlaRex
         }
 
         /// <summary>
-        /// Click event on button that reset settings
+        /// Click event on button that starts the inverter with forward run
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -170,7 +170,7 @@ namespace GarlaRex
         }
 
         /// <summary>
-        /// Click event on button that clears faults in inverter's buffer
+        /// Click event on button that starts the inverter with reverse run
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -434,12 +434,12 @@ namespace GarlaRex
         private string readOutputPower(int currentNow, int voltageNow)
         {
             string finValue = "";
-            // The raw current is turned into amperes via readCurrent, multiplied by whole volts,
-            // then divided by 100. For example, 250 (2.50 A) at 220 V gives 550, shown as "5.5".
+            // The raw current is turned into amperes via readCurrent and multiplied by whole volts.
+            // For example, 250 (2.50 A) at 220 V gives 550, shown as "550".
             double curr = Convert.ToDouble(readCurrent(currentNow));
             int voltage = Convert.ToInt32(readOutputVoltage(voltageNow));
             double power = curr * voltage;
-            finValue = (power / 100).ToString();
+            finValue = power.ToString();
             return finValue;
         }
         /// <summary>

@@ -695,18 +695,19 @@ namespace GarlaRex
                 if (Settings.Default.Language == "English")
                 {
                     // This builds the file name without its folder or extension. Substring keeps
-                    // the last backslash, Split('.') cuts at the first dot of the name, and
-                    // Replace turns that backslash into the space after "Template". For
+                    // the last directory separator (a backslash on Windows), Split('.') cuts at the
+                    // first dot of the name, and Replace turns that separator into the space after
+                    // "Template". For
                     // "C:\t\pump.v2.enctmp" the steps give "\pump.v2.enctmp", then "\pump", then "
                     // pump", so the message reads "Template pump has been loaded successfully." A
                     // name with several dots shows only the part before the first dot.
-                    MessageBox.Show("Template" + path.Substring(path.LastIndexOf('\\')).Split('.')[0].Replace('\\', ' ') + " has been loaded successfully.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Template" + path.Substring(path.LastIndexOf(System.IO.Path.DirectorySeparatorChar)).Split('.')[0].Replace(System.IO.Path.DirectorySeparatorChar, ' ') + " has been loaded successfully.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else if (Settings.Default.Language == "Srpski")
                 {
                     // Same file-name steps as the English message, so "Šablon pump je uspešno
                     // učitan." for the same file.
-                    MessageBox.Show("Šablon" + path.Substring(path.LastIndexOf('\\')).Split('.')[0].Replace('\\', ' ') + " je uspešno učitan.", "Obaveštenje", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Šablon" + path.Substring(path.LastIndexOf(System.IO.Path.DirectorySeparatorChar)).Split('.')[0].Replace(System.IO.Path.DirectorySeparatorChar, ' ') + " je uspešno učitan.", "Obaveštenje", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             else

@@ -106,10 +106,6 @@ namespace GarlaRex
         public double upperLimitFrequency = 0;
         public double maxCurrent = 0;
 
-        public Dictionary<int, byte[]> dictionary = new Dictionary<int, byte[]>();
-
-        private System.ComponentModel.IContainer components = null;
-
         public Form1()
         {
             InitializeComponent();
@@ -141,8 +137,6 @@ namespace GarlaRex
             //Setting the label on time when opening the form
             currentSettings.Text = Properties.Settings.Default.Port + " " + Properties.Settings.Default.Baud + "," + Properties.Settings.Default.Parity + "," + Properties.Settings.Default.Data + "," + Properties.Settings.Default.Stop;
 
-            SetColumnWidth();
-
             // timer2 (monitor refresh) and timer3 share the saved interval in milliseconds.
             // Timer.Interval throws if this value is zero or negative.
             timer2.Interval = Convert.ToInt32(Properties.Settings.Default.Interval);
@@ -169,6 +163,8 @@ namespace GarlaRex
                 dataAdapter.Fill(dt);
             }
             table.DataSource = dt;
+
+            SetColumnWidth();
 
             // Runs after the grid is bound, so the dictionary is filled with the table already
             // loaded.
@@ -283,6 +279,7 @@ namespace GarlaRex
                 closeButton.Enabled = true;
 
                 radioButton2.Enabled = true;
+                buttonParams.Enabled = true;
             }
             catch (Exception)
             {
@@ -433,6 +430,120 @@ namespace GarlaRex
                 MessageBox.Show(this, ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+        }
+
+        /// <summary>
+        /// Reads the shown group's values from the inverter into column 5 of the table, only while
+        /// the port is open.
+        /// </summary>
+        public void ShowParameters(int index)
+        {
+            if (openButton.Enabled == false)
+            {
+                switch (index)
+                {
+                    case 0: ListAllFunctions00(); break;
+                    case 1: ListAllFunctions01(); break;
+                    case 2: ListAllFunctions02(); break;
+                    case 3: ListAllFunctions03(); break;
+                    case 4: ListAllFunctions04(); break;
+                    case 5: ListAllFunctions05(); break;
+                    case 6: ListAllFunctions06(); break;
+                    case 7: ListAllFunctions07(); break;
+                    case 8: ListAllFunctions08(); break;
+                    case 9: ListAllFunctions09(); break;
+                    case 10: ListAllFunctions10(); break;
+                    default:
+                        // The other groups have no listing method: the row's code Fgg.nn names the
+                        // register, group gg and number nn.
+                        foreach (DataGridViewRow row in table.Rows)
+                        {
+                            string code = row.Cells[0].Value.ToString();
+                            row.Cells[5].Value = TableFormatDefault(TableFunction(Convert.ToUInt16(code.Substring(1, 2)), Convert.ToUInt16(code.Substring(4, 2))));
+                        }
+                        table.Refresh();
+                        table.Update();
+                        break;
+                }
+            }
+        }
+
+        private void inverterIDToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            InverterID inverterID = new InverterID(this);
+            inverterID.ShowDialog(this);
+        }
+
+        private void languageToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Language language = new Language(this);
+            language.ShowDialog(this);
+        }
+
+        // A double-click on a row opens the editor for that parameter.
+        private void table_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                More_Settings moreSettings = new More_Settings(this);
+                moreSettings.ShowDialog(this);
+            }
+        }
+
+        private void configButton_Click(object sender, EventArgs e)
+        {
+            PortSettings portSettings = new PortSettings(this);
+            portSettings.ShowDialog(this);
+        }
+
+        // Table View shows the parameter table, Graph View the trend chart in the same place.
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            table.Visible = radioButton1.Checked;
+            trendingChart.Visible = !radioButton1.Checked;
+        }
+
+        private void buttonParams_Click(object sender, EventArgs e)
+        {
+            // timer3 plots into one series per quantity, so it stops until Start makes the series
+            // for the new choice.
+            timer3.Stop();
+            GraphParameters graphParameters = new GraphParameters();
+            graphParameters.ShowDialog(this);
+        }
+
+        // One series per enabled quantity, in the order timer3_Tick adds their values.
+        private void buttonStartTimer_Click(object sender, EventArgs e)
+        {
+            if (openButton.Enabled == false)
+            {
+                string[] names = null;
+                if (Properties.Settings.Default.Language == "English")
+                    names = new string[] { "Frequency [%]", "DC [V]", "Current [%]", "Voltage [%]", "Power [%]" };
+                else if (Properties.Settings.Default.Language == "Srpski")
+                    names = new string[] { "Frekvencija [%]", "DC [V]", "Struja [%]", "Napon [%]", "Snaga [%]" };
+                bool[] enabled = { Properties.Settings.Default.Frequency, Properties.Settings.Default.DC, Properties.Settings.Default.Current, Properties.Settings.Default.Voltage, Properties.Settings.Default.Power };
+
+                trendingChart.Series.Clear();
+                for (int i = 0; i < enabled.Length; i++)
+                {
+                    if (enabled[i])
+                        trendingChart.Series.Add(new Series(names[i]));
+                }
+                timer3.Start();
+            }
+            else
+            {
+                if (Properties.Settings.Default.Language == "English")
+                    MessageBox.Show("Port is closed!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else if (Properties.Settings.Default.Language == "Srpski")
+                    MessageBox.Show("Port je zatvoren!", "Upozorenje", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonStopTimer_Click(object sender, EventArgs e)
+        {
+            timer3.Stop();
         }
     }
 }

@@ -59,13 +59,13 @@ namespace GarlaRex
                     parent.Cursor = Cursors.WaitCursor;
                     if (Properties.Settings.Default.Language == "English")
                     {                       
+                        parent.RefreshTableEnglish();
                         parent.ShowParameters(parent.listBoxGroups.SelectedIndex);
-                        parent.RefreshTableEnglish();                       
                     }
                     else if (Properties.Settings.Default.Language == "Srpski")
                     {
-                        parent.ShowParameters(parent.listBoxGroups.SelectedIndex);
                         parent.RefreshTableSrpski();
+                        parent.ShowParameters(parent.listBoxGroups.SelectedIndex);
                     }
 
                     parent.changeLanguage();

@@ -80,5 +80,85 @@ namespace GarlaRex
             this.currentValue.ForeColor = Color.Red;
             FillSettingRange();
         }
+
+        /// <summary>
+        /// Captions in the saved language.
+        /// </summary>
+        private void changeLanguage()
+        {
+            if (Properties.Settings.Default.Language == "English")
+            {
+                Text = "Parameter Settings";
+                groupBox1.Text = "Parameter";
+                name.Text = "Name:";
+                labelDefault.Text = "Factory Default:";
+                labelValue.Text = "Current Value:";
+                labelModification.Text = "Modification:";
+                labelSettingRange.Text = "Setting Range:";
+                buttonCancel.Text = "Cancel";
+            }
+            else if (Properties.Settings.Default.Language == "Srpski")
+            {
+                Text = "Podešavanje parametra";
+                groupBox1.Text = "Parametar";
+                name.Text = "Naziv:";
+                labelDefault.Text = "Fabrička vrednost:";
+                labelValue.Text = "Trenutna vrednost:";
+                labelModification.Text = "Izmenljivost:";
+                labelSettingRange.Text = "Opseg podešavanja:";
+                buttonCancel.Text = "Otkaži";
+            }
+        }
+
+        /// <summary>
+        /// Shows the row's setting range, column 2, one line per item.
+        /// </summary>
+        private void FillSettingRange()
+        {
+            listBoxDesc.Items.AddRange(parent.table.CurrentRow.Cells[2].Value.ToString().Split('\n'));
+        }
+
+        private void buttonOK_Click(object sender, System.EventArgs e)
+        {
+            if (parent.openButton.Enabled == false)
+            {
+                // An unchanged value, or one that may not be edited, is not written.
+                if (currentValue.Enabled && currentValue.Text != initialValue)
+                {
+                    try
+                    {
+                        // The value is sent scaled by the decimals the row shows: "50.00" is 5000.
+                        int decimals = initialValue.Contains(".") ? initialValue.Length - initialValue.IndexOf('.') - 1 : 0;
+                        int value = System.Convert.ToInt32(System.Convert.ToDouble(currentValue.Text) * System.Math.Pow(10, decimals));
+                        parent.WriteToInverter(System.Convert.ToUInt16(chosenFunction.Substring(1, 2)), System.Convert.ToUInt16(chosenFunction.Substring(4, 2)), (ushort)(value >> 8), (ushort)(value & 0xFF));
+                        parent.ShowParameters(parent.listBoxGroups.SelectedIndex);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        MessageBox.Show(this, ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                }
+                this.Close();
+            }
+            else
+            {
+                if (Properties.Settings.Default.Language == "English")
+                    MessageBox.Show("Port is closed!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else if (Properties.Settings.Default.Language == "Srpski")
+                    MessageBox.Show("Port je zatvoren!", "Upozorenje", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void buttonCancel_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void More_Settings_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Runs however the dialog closes, so timer2 is turned back on as in Language.
+            parent.timer2.Enabled = true;
+        }
     }
 }
