@@ -468,10 +468,12 @@ namespace GarlaRex
             }
         }
 
+        // The dialogs that test the open button when their OK is clicked are shown owned but
+        // modeless: Mono disables the owner, and so its open button, while a modal dialog is up.
         private void inverterIDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             InverterID inverterID = new InverterID(this);
-            inverterID.ShowDialog(this);
+            inverterID.Show(this);
         }
 
         private void languageToolStripMenuItem_Click(object sender, EventArgs e)
@@ -486,14 +488,14 @@ namespace GarlaRex
             if (e.RowIndex >= 0)
             {
                 More_Settings moreSettings = new More_Settings(this);
-                moreSettings.ShowDialog(this);
+                moreSettings.Show(this);
             }
         }
 
         private void configButton_Click(object sender, EventArgs e)
         {
             PortSettings portSettings = new PortSettings(this);
-            portSettings.ShowDialog(this);
+            portSettings.Show(this);
         }
 
         // Table View shows the parameter table, Graph View the trend chart in the same place.
