@@ -109,6 +109,8 @@ namespace GarlaRex.Tests
                 Assert.Equal("/dev/ttyUSB0", Settings.Default.Port);
                 Assert.Equal("19200", Settings.Default.Baud);
                 Assert.Equal("/dev/ttyUSB0 19200,Even,8,1", drive.Form.currentSettings.Text);
+                Settings.Default.Reload();
+                Assert.Equal("/dev/ttyUSB0", Settings.Default.Port);
 
                 // While the port is open nothing changes.
                 Settings.Default.Port = drive.Link;
