@@ -44,9 +44,9 @@ namespace GarlaRex.Tests
         }
 
         /// <summary>Clicks a control and returns the texts of the message boxes it opened.</summary>
-        public static string[] Click(Button button, Action<Form> onDialog = null)
+        public static string[] Click(Button button)
         {
-            return Dialogs.While(() => button.PerformClick(), onDialog);
+            return Dialogs.While(() => button.PerformClick());
         }
 
         public void OpenPort()
