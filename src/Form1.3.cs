@@ -282,14 +282,13 @@ namespace GarlaRex
                     ushort eusInt = 0x0001;
                     ushort fusInt = bytes[0];
                     ushort gusInt = bytes[1];
-                    // The write is sent before the F01.00 check below, so it goes out whatever
-                    // that check returns.
-                    ReceiveMessage(aByte, cByte, dusInt, eusInt, fusInt, gusInt);
 
-                    // The confirmation is shown only when TableFunction(1, 0), formatted by
-                    // TableFormatDefault, equals "4". The messages tie this to parameter F01.00.
+                    // The write and the confirmation happen only when TableFunction(1, 0), formatted
+                    // by TableFormatDefault, equals "4". The messages tie this to parameter F01.00.
                     if (TableFormatDefault(TableFunction(1, 0)) == "4")
                     {
+                        ReceiveMessage(aByte, cByte, dusInt, eusInt, fusInt, gusInt);
+
                         if (Settings.Default.Language == "English")
                             MessageBox.Show(this, "Input frequency is set to value " + freqValue.Text + " Hz",
                                             "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -765,9 +764,10 @@ namespace GarlaRex
                     receiveTextBox.Text = Display(frame);
 
                     // Because CalculateCRC ignores the final two bytes, passing the whole reply
-                    // checks the payload against the CRC the inverter appended. On a mismatch an
-                    // error is shown and rotateDirection keeps its previous value.
-                    if (frame[frame.Length - 2] == CalculateCRC(frame)[0] && frame[frame.Length - 1] == CalculateCRC(frame)[1])
+                    // checks the payload against the CRC the inverter appended. On a mismatch, or
+                    // on an exception reply (another function code), an error is shown and
+                    // rotateDirection keeps its previous value.
+                    if (frame[frame.Length - 2] == CalculateCRC(frame)[0] && frame[frame.Length - 1] == CalculateCRC(frame)[1] && frame[1] == functionCode)
                     {
                         // In a function 03 reply, bytes 0 to 2 are slave id, function code and
                         // byte count, so bytes 3 and 4 are the high and low byte of the first
@@ -848,7 +848,7 @@ namespace GarlaRex
                     }
                     receiveTextBox.Text = Display(frame);
 
-                    if (frame[frame.Length - 2] == CalculateCRC(frame)[0] && frame[frame.Length - 1] == CalculateCRC(frame)[1])
+                    if (frame[frame.Length - 2] == CalculateCRC(frame)[0] && frame[frame.Length - 1] == CalculateCRC(frame)[1] && frame[1] == functionCode)
                     {
                         by2[0] = frame[3];
                         by2[1] = frame[4];

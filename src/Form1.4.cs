@@ -420,7 +420,7 @@ namespace GarlaRex
 
                     receiveTextBox.Text = Display(dataBytes);
 
-                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1])
+                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1] && dataBytes[1] == functionCode)
                     {
                         // In a function 0x03 reply, bytes 0 to 2 are slave address, function code
                         // and byte count, so the first register's high and low bytes sit at
@@ -491,7 +491,7 @@ namespace GarlaRex
 
                     receiveTextBox.Text = Display(dataBytes);
 
-                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1])
+                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1] && dataBytes[1] == functionCode)
                     {
                         bajtovi[0] = dataBytes[3];
                         bajtovi[1] = dataBytes[4];
@@ -562,7 +562,7 @@ namespace GarlaRex
 
                     receiveTextBox.Text = Display(dataBytes);
 
-                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1])
+                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1] && dataBytes[1] == functionCode)
                     {
                         bajtovi[0] = dataBytes[3];
                         bajtovi[1] = dataBytes[4];
@@ -623,8 +623,7 @@ namespace GarlaRex
             try
             {
                 // Returns the register as four uppercase hex digits, e.g. bytes 0x0A, 0x3C give
-                // "0A3C". It returns null on a CRC mismatch and an empty string on a short reply
-                // or an exception.
+                // "0A3C". It returns null on a short reply, a CRC mismatch or an exception.
                 String[] bajtovi = new String[2];
 
                 byte[] dataBytes = ReadHoldingRegister(slaveAddress, functionCode, startAddressHi, startAddressLo, numberOfPointsHi, numberOfPointsLo);
@@ -647,7 +646,7 @@ namespace GarlaRex
 
                     receiveTextBox.Text = Display(dataBytes);
 
-                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1])
+                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1] && dataBytes[1] == functionCode)
                     {
                         bajtovi[0] = dataBytes[3].ToString("X2");
                         bajtovi[1] = dataBytes[4].ToString("X2");
@@ -677,7 +676,7 @@ namespace GarlaRex
             {
                 MessageBox.Show(this, e.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return "";
+            return null;
         }
 
         //ZA JEDNOBAJTNE VREDNOSTI
@@ -707,7 +706,7 @@ namespace GarlaRex
 
                     receiveTextBox.Text = Display(dataBytes);
 
-                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1])
+                    if (dataBytes[dataBytes.Length - 2] == CalculateCRC(dataBytes)[0] && dataBytes[dataBytes.Length - 1] == CalculateCRC(dataBytes)[1] && dataBytes[1] == functionCode)
                     {
                         // Only the low byte of the register is shown, as two hex digits. For
                         // example, a register of 0x0A3C gives "3C".
@@ -835,8 +834,8 @@ namespace GarlaRex
             table[5, 12].Value = TableFormatDefault(TableFunction(hiFuncCode, 0x0c));
             table[5, 13].Value = TableFormatDefault(TableFunction(hiFuncCode, 0x0d));
             // Substring(1) drops the leading hex digit and keeps the last three, e.g. "0123"
-            // becomes "123". An empty or null result from the read throws here.
-            table[5, 14].Value = HexaTableFunctionDouble(hiFuncCode, 0x0e).Substring(1);
+            // becomes "123". A failed read gives null, which stays null.
+            table[5, 14].Value = HexaTableFunctionDouble(hiFuncCode, 0x0e)?.Substring(1);
             table[5, 15].Value = HexaTableFunctionDouble(hiFuncCode, 0x0f);
             table[5, 16].Value = TableFormatDefault(TableFunction(hiFuncCode, 0x10));
             // These registers hold tenths, so 1000 is shown as "100.0%".

@@ -145,14 +145,14 @@ namespace GarlaRex
         private void ListAllFunctions05()
         {
             // Group 5 mixes plain, hex and dotted hex rows, so the helper used for a row decides
-            // both its text shape and whether a string operation can throw.
+            // its text shape.
             ushort functionGroup = 5;
 
             table[5, 0].Value = TableFormatDefault(TableFunction(functionGroup, 0));
             // Substring(1) drops the first character of the hex text, so a four-character result
-            // is shown with three characters. It throws on an empty string, and a leading
-            // character that is not zero is lost from view.
-            table[5, 1].Value = HexaTableFunctionDouble(functionGroup, 1).Substring(1);
+            // is shown with three characters; a failed read stays null. A leading character
+            // that is not zero is lost from view.
+            table[5, 1].Value = HexaTableFunctionDouble(functionGroup, 1)?.Substring(1);
             table[5, 2].Value = HexaTableFunctionDouble(functionGroup, 2);
             table[5, 3].Value = TableFormatDefault(TableFunction(functionGroup, 3));
             table[5, 4].Value = TableFormatOneDecimal(TableFunction(functionGroup, 4)) + "s";
@@ -174,19 +174,17 @@ namespace GarlaRex
             table[5, 16].Value = TableFormatDefault(TableFunction(functionGroup, 16));
             table[5, 17].Value = TableFormatDefault(TableFunction(functionGroup, 17));
             // Insert(2, ".") puts a dot after the first two characters of the hex text, for
-            // example a four-character "0102" becomes "01.02". It throws if the text is shorter
-            // than two characters, so the hex helper must return at least two characters for these
-            // parameters.
-            table[5, 18].Value = HexaTableFunctionDouble(functionGroup, 18).Insert(2, ".");
-            table[5, 19].Value = HexaTableFunctionDouble(functionGroup, 19).Insert(2, ".");
-            table[5, 20].Value = HexaTableFunctionDouble(functionGroup, 20).Insert(2, ".");
-            table[5, 21].Value = HexaTableFunctionDouble(functionGroup, 21).Insert(2, ".");
-            table[5, 22].Value = HexaTableFunctionDouble(functionGroup, 22).Insert(2, ".");
-            table[5, 23].Value = HexaTableFunctionDouble(functionGroup, 23).Insert(2, ".");
-            table[5, 24].Value = HexaTableFunctionDouble(functionGroup, 24).Insert(2, ".");
-            table[5, 25].Value = HexaTableFunctionDouble(functionGroup, 25).Insert(2, ".");
-            table[5, 26].Value = HexaTableFunctionDouble(functionGroup, 26).Insert(2, ".");
-            table[5, 27].Value = HexaTableFunctionDouble(functionGroup, 27).Insert(2, ".");
+            // example a four-character "0102" becomes "01.02"; a failed read stays null.
+            table[5, 18].Value = HexaTableFunctionDouble(functionGroup, 18)?.Insert(2, ".");
+            table[5, 19].Value = HexaTableFunctionDouble(functionGroup, 19)?.Insert(2, ".");
+            table[5, 20].Value = HexaTableFunctionDouble(functionGroup, 20)?.Insert(2, ".");
+            table[5, 21].Value = HexaTableFunctionDouble(functionGroup, 21)?.Insert(2, ".");
+            table[5, 22].Value = HexaTableFunctionDouble(functionGroup, 22)?.Insert(2, ".");
+            table[5, 23].Value = HexaTableFunctionDouble(functionGroup, 23)?.Insert(2, ".");
+            table[5, 24].Value = HexaTableFunctionDouble(functionGroup, 24)?.Insert(2, ".");
+            table[5, 25].Value = HexaTableFunctionDouble(functionGroup, 25)?.Insert(2, ".");
+            table[5, 26].Value = HexaTableFunctionDouble(functionGroup, 26)?.Insert(2, ".");
+            table[5, 27].Value = HexaTableFunctionDouble(functionGroup, 27)?.Insert(2, ".");
             // Rows and parameters part ways here: row 28 shows parameter 30, and rows 29 to 33
             // show parameters 35 to 39. Parameters 28, 29 and 31 to 34 are not listed. Check both
             // indexes when adding or moving a row in this group.
@@ -371,23 +369,23 @@ namespace GarlaRex
             ushort functionGroup = 10;
             table[5, 0].Value = HexaTableFunctionDouble(functionGroup, 0);
             // Parameters 1 to 15 are shown as hex with the first character dropped by
-            // Substring(1), and parameter 0 is shown with its full hex text. Empty hex text would
-            // make Substring throw here.
-            table[5, 1].Value = HexaTableFunctionDouble(functionGroup, 1).Substring(1);
-            table[5, 2].Value = HexaTableFunctionDouble(functionGroup, 2).Substring(1);
-            table[5, 3].Value = HexaTableFunctionDouble(functionGroup, 3).Substring(1);
-            table[5, 4].Value = HexaTableFunctionDouble(functionGroup, 4).Substring(1);
-            table[5, 5].Value = HexaTableFunctionDouble(functionGroup, 5).Substring(1);
-            table[5, 6].Value = HexaTableFunctionDouble(functionGroup, 6).Substring(1);
-            table[5, 7].Value = HexaTableFunctionDouble(functionGroup, 7).Substring(1);
-            table[5, 8].Value = HexaTableFunctionDouble(functionGroup, 8).Substring(1);
-            table[5, 9].Value = HexaTableFunctionDouble(functionGroup, 9).Substring(1);
-            table[5, 10].Value = HexaTableFunctionDouble(functionGroup, 10).Substring(1);
-            table[5, 11].Value = HexaTableFunctionDouble(functionGroup, 11).Substring(1);
-            table[5, 12].Value = HexaTableFunctionDouble(functionGroup, 12).Substring(1);
-            table[5, 13].Value = HexaTableFunctionDouble(functionGroup, 13).Substring(1);
-            table[5, 14].Value = HexaTableFunctionDouble(functionGroup, 14).Substring(1);
-            table[5, 15].Value = HexaTableFunctionDouble(functionGroup, 15).Substring(1);
+            // Substring(1), and parameter 0 is shown with its full hex text. A failed read stays
+            // null.
+            table[5, 1].Value = HexaTableFunctionDouble(functionGroup, 1)?.Substring(1);
+            table[5, 2].Value = HexaTableFunctionDouble(functionGroup, 2)?.Substring(1);
+            table[5, 3].Value = HexaTableFunctionDouble(functionGroup, 3)?.Substring(1);
+            table[5, 4].Value = HexaTableFunctionDouble(functionGroup, 4)?.Substring(1);
+            table[5, 5].Value = HexaTableFunctionDouble(functionGroup, 5)?.Substring(1);
+            table[5, 6].Value = HexaTableFunctionDouble(functionGroup, 6)?.Substring(1);
+            table[5, 7].Value = HexaTableFunctionDouble(functionGroup, 7)?.Substring(1);
+            table[5, 8].Value = HexaTableFunctionDouble(functionGroup, 8)?.Substring(1);
+            table[5, 9].Value = HexaTableFunctionDouble(functionGroup, 9)?.Substring(1);
+            table[5, 10].Value = HexaTableFunctionDouble(functionGroup, 10)?.Substring(1);
+            table[5, 11].Value = HexaTableFunctionDouble(functionGroup, 11)?.Substring(1);
+            table[5, 12].Value = HexaTableFunctionDouble(functionGroup, 12)?.Substring(1);
+            table[5, 13].Value = HexaTableFunctionDouble(functionGroup, 13)?.Substring(1);
+            table[5, 14].Value = HexaTableFunctionDouble(functionGroup, 14)?.Substring(1);
+            table[5, 15].Value = HexaTableFunctionDouble(functionGroup, 15)?.Substring(1);
             // Rows 16 to 30 have one decimal and no unit, and rows 31 to 45 are frequencies with
             // two decimals in hertz.
             table[5, 16].Value = TableFormatOneDecimal(TableFunction(functionGroup, 16));

@@ -32,8 +32,23 @@ namespace GarlaRex {
                     // save template parameters to ASCII file
                     System.IO.StreamWriter sw = new System.IO.StreamWriter(saveFa.FileName);
                     Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                    ReadAllParameters(ref sw);
-                    Cursor = System.Windows.Forms.Cursors.Default;
+                    try {
+                        ReadAllParameters(ref sw);
+                    }
+                    catch (System.Exception) {
+                        // A parameter that could not be read stops the save; the file is closed.
+                        sw.Close();
+                        if (GarlaRex.Properties.Settings.Default.Language == "English") {
+                            System.Windows.Forms.MessageBox.Show("An error occurred while reading the parameters!", "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        }
+                        else if (GarlaRex.Properties.Settings.Default.Language == "Srpski") {
+                            System.Windows.Forms.MessageBox.Show("Nastala je greška prilikom čitanja parametara!", "Greška", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        }
+                        return;
+                    }
+                    finally {
+                        Cursor = System.Windows.Forms.Cursors.Default;
+                    }
                 }
                 else return;
 

@@ -291,6 +291,9 @@ namespace GarlaRex
                 {
                     MessageBox.Show(this, "Nije moguće otvoriti port!\nProverite parametre komunikacije i da li je uređaj pravilno povezan.", "Greška", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                // A step after Open may have failed: the port is let go so that the next attempt
+                // can open it.
+                serialPort.Close();
                 this.Cursor = Cursors.Default;
             }
 

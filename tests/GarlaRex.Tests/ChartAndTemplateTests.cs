@@ -89,6 +89,12 @@ namespace GarlaRex.Tests
                 Assert.Equal(0x1194, f.TableFunction(1, 11));
                 Assert.Equal(4, f.TableFunction(1, 0));
                 Assert.Equal("45.00Hz", drive.Value(11));
+
+                // A blank line stops the load with a message instead of an exception.
+                File.WriteAllLines(file, new[] { "0: 00.03", "", "28: 00.04" });
+                loaded = Dialogs.While(() => f.loadTemplateToolStripMenuItem.PerformClick(), Dialogs.FileName(file));
+                Assert.Equal(new[] { "There was an unexpected error. Try again!" }, loaded);
+                Assert.Equal(System.Windows.Forms.Cursors.Default, f.Cursor);
             }
             File.Delete(file);
         }

@@ -42,6 +42,14 @@ namespace GarlaRex.Tests
                 drive.Form.WriteToInverter(15, 19, 0x01, 0x02);
                 drive.Form.ShowParameters(15);
                 Assert.Equal("258", drive.Value(11));
+
+                // A drive that stops answering leaves the rows empty, F00.14 (hex) included
+                // (the monitor refresh is off: it reports each unanswered tick).
+                drive.Form.timer2.Stop();
+                drive.Form.inverterId = 2;
+                drive.SelectGroup(0);
+                Assert.Equal("", drive.Value(14));
+                Assert.Equal(Cursors.Default, drive.Form.Cursor);
             }
         }
 
@@ -96,11 +104,11 @@ namespace GarlaRex.Tests
                 Assert.StartsWith("Input value is not in appropriate format!", Drive.Click(f.button8).Single());
                 Assert.Equal(2550, f.TableFunction(5, 28));
 
-                // Without F01.00 = 4 the value is still sent, but the program warns.
+                // Without F01.00 = 4 nothing is sent, and the program warns.
                 f.WriteToInverter(1, 0, 0, 0);
                 f.freqValue.Text = "30";
                 Assert.StartsWith("You are not allowed to make frequency changes right now.", Drive.Click(f.button8).Single());
-                Assert.Equal(3000, f.TableFunction(5, 28));
+                Assert.Equal(2550, f.TableFunction(5, 28));
             }
         }
 
@@ -123,6 +131,7 @@ namespace GarlaRex.Tests
             {
                 Assert.StartsWith("Your attempt to open the port caused an error!", Drive.Click(drive.Form.openButton).Single());
                 Assert.True(drive.Form.openButton.Enabled);
+                Assert.False(drive.Form.serialPort.IsOpen);
             }
         }
 
